@@ -68,6 +68,32 @@ namespace Tv.Twitch.Fuel.Sds {
     }
     #endregion
   }
+  #region Enums
+  /// <summary>
+  /// How a Hash value was computed. SHA256 is 0, the default, and is not written.
+  /// </summary>
+  public enum HashAlgorithm {
+    [pbr::OriginalName("SHA256")] Sha256 = 0,
+    [pbr::OriginalName("SHAKE128")] Shake128 = 1,
+  }
+
+  /// <summary>
+  /// How the manifest body is compressed. NONE is 0, the default.
+  /// </summary>
+  public enum CompressionAlgorithm {
+    [pbr::OriginalName("NONE")] None = 0,
+    [pbr::OriginalName("LZMA")] Lzma = 1,
+  }
+
+  /// <summary>
+  /// How a Signature value was made. The only value is 0, so it is never written.
+  /// </summary>
+  public enum SignatureAlgorithm {
+    [pbr::OriginalName("SHA256withRSA")] Sha256WithRsa = 0,
+  }
+
+  #endregion
+
   #region Messages
   /// <summary>
   /// A HashAlgorithm paired with the raw digest bytes. Both fields default to zero or empty and are
