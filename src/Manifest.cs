@@ -873,11 +873,11 @@ namespace Tv.Twitch.Fuel.Sds {
 
   }
 
+  /// <summary>
+  /// A package name with its file and directory lists.
+  /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class Package : pb::IMessage<Package> {
-    /// <summary>
-    /// A package name with its file and directory lists.
-    /// </summary>
     private static readonly pb::MessageParser<Package> _parser = new pb::MessageParser<Package>(() => new Package());
     public static pb::MessageParser<Package> Parser { get { return _parser; } }
 
@@ -1036,11 +1036,11 @@ namespace Tv.Twitch.Fuel.Sds {
 
   }
 
+  /// <summary>
+  /// A directory path with a numeric mode.
+  /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class Dir : pb::IMessage<Dir> {
-    /// <summary>
-    /// A directory path with a numeric mode.
-    /// </summary>
     private static readonly pb::MessageParser<Dir> _parser = new pb::MessageParser<Dir>(() => new Dir());
     public static pb::MessageParser<Dir> Parser { get { return _parser; } }
 
@@ -1185,11 +1185,11 @@ namespace Tv.Twitch.Fuel.Sds {
 
   }
 
+  /// <summary>
+  /// One file entry: path, mode, size, creation text, optional content hash and two flags.
+  /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class File : pb::IMessage<File> {
-    /// <summary>
-    /// One file entry: path, mode, size, creation text, optional content hash and two flags.
-    /// </summary>
     private static readonly pb::MessageParser<File> _parser = new pb::MessageParser<File>(() => new File());
     public static pb::MessageParser<File> Parser { get { return _parser; } }
 
